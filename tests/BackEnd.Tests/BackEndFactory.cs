@@ -1,0 +1,15 @@
+using Grpc.Net.Client;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Mvc.Testing;
+
+namespace BackEnd.Tests;
+
+/// <summary>Hosts the real Program with its data file at the given path.</summary>
+public sealed class BackEndFactory(string dataFile) : WebApplicationFactory<Program>
+{
+    protected override void ConfigureWebHost(IWebHostBuilder builder) =>
+        builder.UseSetting("PrescriptionPlatformStore:Path", dataFile);
+
+    public GrpcChannel Channel() =>
+        GrpcChannel.ForAddress(Server.BaseAddress, new GrpcChannelOptions { HttpHandler = Server.CreateHandler() });
+}
