@@ -39,7 +39,7 @@ namespace App.Grpc.Protobuf.pharmacyprescription.v1 {
 
   }
   #region gRPC Service Support
-  public static class PrescriptionRequestGrpc
+  public static partial class PrescriptionRequestGrpc
   {
     static readonly string __ServiceName = "api.pharmacyprescription.v1.PrescriptionRequestGrpc";
 
