@@ -41,32 +41,38 @@ public class PharmacyPrescriptionPlatformService(PrescriptionPlatformStore store
 
     public override Task<PrescriptionPlatformPageResDtoMessage> GetPage(CommonGetPageReqDto request, ServerCallContext context)
     {
-        var reply = new PrescriptionPlatformPageResDtoMessage { Status = 400 };
-        reply.Errors.Add(PageErrors(request));
-        if (reply.Errors.Count > 0)
-        {
-            reply.Title = Invalid;
-            return Task.FromResult(reply);
-        }
+        var reply = new PrescriptionPlatformPageResDtoMessage { Status = 400, Title = Invalid };
+        if (request.PageNumber < 1) reply.Errors["pageNumber"] = "pageNumber must be 1 or more";
+        if (request.PageSize < 1) reply.Errors["pageSize"] = "pageSize must be 1 or more";
+        if (reply.Errors.Count > 0) return Task.FromResult(reply);
         var all = store.All();
-        reply.Status = 200;
-        reply.Data = new PrescriptionPlatformPageResDto { Items = { Page(all, request) }, PageInfo = PageInfo(request, all.Count) };
-        return Task.FromResult(reply);
+        return Task.FromResult(new PrescriptionPlatformPageResDtoMessage
+        {
+            Status = 200,
+            Data = new PrescriptionPlatformPageResDto
+            {
+                Items = { all.Skip((request.PageNumber - 1) * request.PageSize).Take(request.PageSize) },
+                PageInfo = new CommonPageInfoResDto
+                {
+                    PageNumber = request.PageNumber,
+                    PageSize = request.PageSize,
+                    TotalCount = all.Count,
+                    TotalPages = (all.Count + request.PageSize - 1) / request.PageSize,
+                },
+            },
+        });
     }
 
-    public override Task<CommonLookupPageResDtoMessage> LookupGetPage(CommonGetPageReqDto request, ServerCallContext context)
+    public override async Task<CommonLookupPageResDtoMessage> LookupGetPage(CommonGetPageReqDto request, ServerCallContext context)
     {
-        var reply = new CommonLookupPageResDtoMessage { Status = 400 };
-        reply.Errors.Add(PageErrors(request));
-        if (reply.Errors.Count > 0)
+        var page = await GetPage(request, context);
+        return new CommonLookupPageResDtoMessage
         {
-            reply.Title = Invalid;
-            return Task.FromResult(reply);
-        }
-        var all = store.All();
-        reply.Status = 200;
-        reply.Data = new CommonLookupPageResDto { Items = { Page(all, request).Select(Lookup) }, PageInfo = PageInfo(request, all.Count) };
-        return Task.FromResult(reply);
+            Status = page.Status,
+            Title = page.Title,
+            Errors = { page.Errors },
+            Data = page.Data == null ? null : new CommonLookupPageResDto { Items = { page.Data.Items.Select(Lookup) }, PageInfo = page.Data.PageInfo },
+        };
     }
 
     public override Task<PrescriptionPlatformResDtoMessage> Add(AddPrescriptionPlatformRequest request, ServerCallContext context) =>
@@ -135,23 +141,4 @@ public class PharmacyPrescriptionPlatformService(PrescriptionPlatformStore store
         new() { Status = 200, Data = new CommonLookupListResDto { Items = { platforms.Select(Lookup) } } };
 
     private static CommonLookupResDto Lookup(PrescriptionPlatformResponse platform) => new() { Id = platform.Id, Name = platform.PlatformName };
-
-    private static Dictionary<string, string> PageErrors(CommonGetPageReqDto request)
-    {
-        var errors = new Dictionary<string, string>();
-        if (request.PageNumber < 1) errors["pageNumber"] = "pageNumber must be 1 or more";
-        if (request.PageSize < 1) errors["pageSize"] = "pageSize must be 1 or more";
-        return errors;
-    }
-
-    private static IEnumerable<PrescriptionPlatformResponse> Page(List<PrescriptionPlatformResponse> all, CommonGetPageReqDto request) =>
-        all.Skip((request.PageNumber - 1) * request.PageSize).Take(request.PageSize);
-
-    private static CommonPageInfoResDto PageInfo(CommonGetPageReqDto request, int totalCount) => new()
-    {
-        PageNumber = request.PageNumber,
-        PageSize = request.PageSize,
-        TotalCount = totalCount,
-        TotalPages = (totalCount + request.PageSize - 1) / request.PageSize,
-    };
 }
