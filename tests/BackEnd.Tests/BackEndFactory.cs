@@ -13,3 +13,22 @@ public sealed class BackEndFactory(string dataFile) : WebApplicationFactory<Prog
     public GrpcChannel Channel() =>
         GrpcChannel.ForAddress(Server.BaseAddress, new GrpcChannelOptions { HttpHandler = Server.CreateHandler() });
 }
+
+/// <summary>Starts the back end on a new temporary data file for each test, and removes both after it.</summary>
+public abstract class BackEndTest : IDisposable
+{
+    protected readonly string DataFile = Path.GetTempFileName();
+    protected readonly BackEndFactory BackEnd;
+
+    protected BackEndTest()
+    {
+        File.Delete(DataFile);
+        BackEnd = new BackEndFactory(DataFile);
+    }
+
+    public void Dispose()
+    {
+        BackEnd.Dispose();
+        File.Delete(DataFile);
+    }
+}

@@ -4,24 +4,12 @@ using App.Grpc.Protobuf.pharmacyprescription.v1.DTO;
 
 namespace BackEnd.Tests;
 
-public sealed class PharmacyPrescriptionPlatformTests : IDisposable
+public sealed class PharmacyPrescriptionPlatformTests : BackEndTest
 {
-    private readonly string dataFile = Path.GetTempFileName();
-    private readonly BackEndFactory backEnd;
     private readonly PharmacyPrescriptionPlatform.PharmacyPrescriptionPlatformClient client;
 
-    public PharmacyPrescriptionPlatformTests()
-    {
-        File.Delete(dataFile);
-        backEnd = new BackEndFactory(dataFile);
-        client = new PharmacyPrescriptionPlatform.PharmacyPrescriptionPlatformClient(backEnd.Channel());
-    }
-
-    public void Dispose()
-    {
-        backEnd.Dispose();
-        File.Delete(dataFile);
-    }
+    public PharmacyPrescriptionPlatformTests() =>
+        client = new PharmacyPrescriptionPlatform.PharmacyPrescriptionPlatformClient(BackEnd.Channel());
 
     private PrescriptionPlatformResponse Add(string name) =>
         client.Add(new AddPrescriptionPlatformRequest { PlatformName = name, Endpoint = $"http://platform/{name}", RequestMethod = "GET" }).Data;
@@ -46,7 +34,7 @@ public sealed class PharmacyPrescriptionPlatformTests : IDisposable
         Assert.Equal("Bearer token", added.Data.Credentials);
         Assert.Equal(added.Data, client.GetById(Id(added.Data.Id)).Data);
 
-        using var restarted = new BackEndFactory(dataFile);
+        using var restarted = new BackEndFactory(DataFile);
         var again = new PharmacyPrescriptionPlatform.PharmacyPrescriptionPlatformClient(restarted.Channel()).GetById(Id(added.Data.Id));
         Assert.Equal(added.Data, again.Data);
     }

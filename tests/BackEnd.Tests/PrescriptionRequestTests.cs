@@ -6,26 +6,16 @@ using App.Grpc.Protobuf.pharmacyprescription.v1.DTO;
 
 namespace BackEnd.Tests;
 
-public sealed class PrescriptionRequestTests : IDisposable
+public sealed class PrescriptionRequestTests : BackEndTest
 {
-    private readonly string dataFile = Path.GetTempFileName();
-    private readonly BackEndFactory backEnd;
     private readonly PharmacyPrescriptionPlatform.PharmacyPrescriptionPlatformClient platforms;
     private readonly PrescriptionRequestGrpc.PrescriptionRequestGrpcClient client;
 
     public PrescriptionRequestTests()
     {
-        File.Delete(dataFile);
-        backEnd = new BackEndFactory(dataFile);
-        var channel = backEnd.Channel();
+        var channel = BackEnd.Channel();
         platforms = new PharmacyPrescriptionPlatform.PharmacyPrescriptionPlatformClient(channel);
         client = new PrescriptionRequestGrpc.PrescriptionRequestGrpcClient(channel);
-    }
-
-    public void Dispose()
-    {
-        backEnd.Dispose();
-        File.Delete(dataFile);
     }
 
     private static int FreePort()
