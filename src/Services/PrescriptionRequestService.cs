@@ -1,4 +1,6 @@
 using System.Text;
+using System.Text.Encodings.Web;
+using System.Text.Json;
 using App.Grpc.Protobuf.pharmacyprescription.v1;
 using App.Grpc.Protobuf.pharmacyprescription.v1.DTO;
 using Grpc.Core;
@@ -20,9 +22,9 @@ public class PrescriptionRequestService(PrescriptionPlatformStore store, HttpCli
             return new PrescriptionResDtoMessage { Status = 400, Title = "Prescription platform is disabled" };
         }
 
-        string Fill(string text) => request.Params.Aggregate(text, (filled, param) => filled.Replace($"{{{param.Key}}}", param.Value));
+        string Fill(string text, Func<string, string> escape) => request.Params.Aggregate(text, (filled, param) => filled.Replace($"{{{param.Key}}}", escape(param.Value)));
 
-        var url = Fill(platform.Endpoint) + (platform.RequestParams == null ? "" : "?" + Fill(platform.RequestParams));
+        var url = Fill(platform.Endpoint, Uri.EscapeDataString) + (platform.RequestParams == null ? "" : "?" + Fill(platform.RequestParams, Uri.EscapeDataString));
         using var message = new HttpRequestMessage(new HttpMethod(platform.RequestMethod), url);
         if (platform.Credentials != null)
         {
@@ -30,7 +32,7 @@ public class PrescriptionRequestService(PrescriptionPlatformStore store, HttpCli
         }
         if (platform.RequestBody != null)
         {
-            message.Content = new StringContent(Fill(platform.RequestBody), Encoding.UTF8, "application/json");
+            message.Content = new StringContent(Fill(platform.RequestBody, value => JsonEncodedText.Encode(value, JavaScriptEncoder.UnsafeRelaxedJsonEscaping).ToString()), Encoding.UTF8, "application/json");
         }
         try
         {

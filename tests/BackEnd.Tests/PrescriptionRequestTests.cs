@@ -50,16 +50,16 @@ public sealed class PrescriptionRequestTests : BackEndTest
             RequestMethod = "POST",
             RequestParams = "patient={Patient}",
             Credentials = "Bearer secret",
-            RequestBody = "{\"code\":\"{Code}\"}",
+            RequestBody = "{\"code\":\"{Code}\",\"patient\":\"{Patient}\"}",
         }).Data;
 
-        var found = await client.SearchForPrescriptionAsync(new PrescriptionRequest { PlatformId = added.Id, Params = { ["Code"] = "RX1", ["Patient"] = "P7" } });
+        var found = await client.SearchForPrescriptionAsync(new PrescriptionRequest { PlatformId = added.Id, Params = { ["Code"] = "RX1/2", ["Patient"] = "Lee & Co \"Ltd\"" } });
         await answered;
 
         Assert.Equal(202, found.Status);
         Assert.Equal("Accepted", found.Title);
         Assert.Equal(added.Id, found.Data.PlatformId);
-        Assert.Equal("POST /prescriptions/RX1?patient=P7 Bearer secret {\"code\":\"RX1\"}", found.Data.Body);
+        Assert.Equal("POST /prescriptions/RX1%2F2?patient=Lee%20%26%20Co%20%22Ltd%22 Bearer secret {\"code\":\"RX1/2\",\"patient\":\"Lee & Co \\\"Ltd\\\"\"}", found.Data.Body);
     }
 
     [Fact]
